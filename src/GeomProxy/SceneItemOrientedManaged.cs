@@ -22,12 +22,14 @@ namespace GeomProxy
         {
             int p = (axis + 1) % 3;
             int q = (axis + 2) % 3;
+            double cos = Math.Cos(angle);
+            double sin = Math.Sin(angle);
             double[,] r = new double[3, 3];
             r[axis, axis] = 1;
-            r[p, p] = Math.Cos(angle);
-            r[q, q] = Math.Cos(angle);
-            r[q, p] = Math.Sin(angle);
-            r[p, q] = -Math.Sin(angle);
+            r[p, p] = cos;
+            r[q, q] = cos;
+            r[q, p] = sin;
+            r[p, q] = -sin;
             this.orientation = local ? Multiply(this.orientation, r) : Multiply(r, this.orientation);
         }
 
