@@ -64,7 +64,7 @@ namespace GeomProxy
         /// True from an explicit Dispose call, false from the finalizer; either way the item drops
         /// its orientation.
         /// </summary>
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             this.orientation = null;
         }

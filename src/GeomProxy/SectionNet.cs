@@ -67,10 +67,10 @@ namespace GeomProxy
         /// instead of bypassing it.
         /// </summary>
         [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
             // A true flag means an explicit Dispose call; false means the finalizer is running.
-            if (A_0)
+            if (disposing)
             {
                 // The empty try exists only so the finally block runs base cleanup even during a
                 // thread abort.
