@@ -18,9 +18,8 @@ namespace GeomProxy
         eBRepCharSectionId,
         eSmartLabelId,
         /// <summary>
-        /// Equals eSmartLabelId's implicit value 14; inserting or reordering entries shifts every
-        /// later value, so update this.
+        /// The last id, eSmartLabelId.
         /// </summary>
-        __MaxId = 14
+        __MaxId = eSmartLabelId
     }
 }
